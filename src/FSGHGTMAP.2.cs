@@ -628,6 +628,153 @@ public partial class FSGHGTMAP
         public DW_args()
         {
         }
+
+        public void Read(Thrift.Protocol.TProtocol iprot)
+        {
+            iprot.IncrementRecursionDepth();
+            try
+            {
+                iprot.ReadStructBegin();
+                while (true)
+                {
+                    Thrift.Protocol.TField tField = iprot.ReadFieldBegin();
+                    if (tField.Type == Thrift.Protocol.TType.Stop)
+                    {
+                        break;
+                    }
+                    short iD = tField.ID;
+                    switch (iD)
+                    {
+                    case 1:
+                        if (tField.Type == Thrift.Protocol.TType.String)
+                        {
+                            this.ClassName = iprot.ReadString();
+                        }
+                        else
+                        {
+                            Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        }
+                        break;
+                    case 2:
+                        if (tField.Type == Thrift.Protocol.TType.String)
+                        {
+                            this.ClassBH = iprot.ReadString();
+                        }
+                        else
+                        {
+                            Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        }
+                        break;
+                    case 3:
+                        if (tField.Type == Thrift.Protocol.TType.String)
+                        {
+                            this.KeyFieldName = iprot.ReadString();
+                        }
+                        else
+                        {
+                            Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        }
+                        break;
+                    default:
+                        Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        break;
+                    }
+                    iprot.ReadFieldEnd();
+                }
+                iprot.ReadStructEnd();
+            }
+            finally
+            {
+                iprot.DecrementRecursionDepth();
+            }
+        }
+        public void Write(Thrift.Protocol.TProtocol oprot)
+        {
+            oprot.IncrementRecursionDepth();
+            try
+            {
+                Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("DW_args");
+                oprot.WriteStructBegin(struc);
+                Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+                if (this.ClassName != null && this.__isset.ClassName)
+                {
+                    field.Name = "ClassName";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 1;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.ClassName);
+                    oprot.WriteFieldEnd();
+                }
+                if (this.ClassBH != null && this.__isset.ClassBH)
+                {
+                    field.Name = "ClassBH";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 2;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.ClassBH);
+                    oprot.WriteFieldEnd();
+                }
+                if (this.KeyFieldName != null && this.__isset.KeyFieldName)
+                {
+                    field.Name = "KeyFieldName";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 3;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.KeyFieldName);
+                    oprot.WriteFieldEnd();
+                }
+                oprot.WriteFieldStop();
+                oprot.WriteStructEnd();
+            }
+            finally
+            {
+                oprot.DecrementRecursionDepth();
+            }
+        }
+        public override string ToString()
+        {
+            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("DW_args(");
+            bool flag = true;
+            if (this.ClassName != null && this.__isset.ClassName)
+            {
+                if (!flag)
+                {
+                    stringBuilder.Append(", ");
+                }
+                flag = false;
+                stringBuilder.Append("ClassName: ");
+                stringBuilder.Append(this.ClassName);
+            }
+            if (this.ClassBH != null && this.__isset.ClassBH)
+            {
+                if (!flag)
+                {
+                    stringBuilder.Append(", ");
+                }
+                flag = false;
+                stringBuilder.Append("ClassBH: ");
+                stringBuilder.Append(this.ClassBH);
+            }
+            if (this.KeyFieldName != null && this.__isset.KeyFieldName)
+            {
+                if (!flag)
+                {
+                    stringBuilder.Append(", ");
+                }
+                flag = false;
+                stringBuilder.Append("KeyFieldName: ");
+                stringBuilder.Append(this.KeyFieldName);
+            }
+            stringBuilder.Append(")");
+            return stringBuilder.ToString();
+        }
+        [System.Serializable]
+        public struct Isset
+        {
+            public bool ClassName;
+            public bool ClassBH;
+            public bool KeyFieldName;
+        }
     }
     #endregion
 }

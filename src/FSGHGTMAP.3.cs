@@ -1471,5 +1471,136 @@ public partial class FSGHGTMAP
                 this._extension = value;
             }
         }
+        public string Base64Str
+        {
+            get
+            {
+                return this._base64Str;
+            }
+            set
+            {
+                this.__isset.base64Str = true;
+                this._base64Str = value;
+            }
+        }
+        public doBTJKYS_args()
+        {
+        }
+        public void Read(Thrift.Protocol.TProtocol iprot)
+        {
+            iprot.IncrementRecursionDepth();
+            try
+            {
+                iprot.ReadStructBegin();
+                while (true)
+                {
+                    Thrift.Protocol.TField tField = iprot.ReadFieldBegin();
+                    if (tField.Type == Thrift.Protocol.TType.Stop)
+                    {
+                        break;
+                    }
+                    short iD = tField.ID;
+                    switch (iD)
+                    {
+                    case 1:
+                        if (tField.Type == Thrift.Protocol.TType.String)
+                        {
+                            this.Extension = iprot.ReadString();
+                        }
+                        else
+                        {
+                            Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        }
+                        break;
+                    case 2:
+                        if (tField.Type == Thrift.Protocol.TType.String)
+                        {
+                            this.Base64Str = iprot.ReadString();
+                        }
+                        else
+                        {
+                            Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        }
+                        break;
+                    default:
+                        Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
+                        break;
+                    }
+                    iprot.ReadFieldEnd();
+                }
+                iprot.ReadStructEnd();
+            }
+            finally
+            {
+                iprot.DecrementRecursionDepth();
+            }
+        }
+        public void Write(Thrift.Protocol.TProtocol oprot)
+        {
+            oprot.IncrementRecursionDepth();
+            try
+            {
+                Thrift.Protocol.TStruct struc = new Thrift.Protocol.TStruct("doBTJKYS_args");
+                oprot.WriteStructBegin(struc);
+                Thrift.Protocol.TField field = default(Thrift.Protocol.TField);
+                if (this.Extension != null && this.__isset.extension)
+                {
+                    field.Name = "extension";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 1;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.Extension);
+                    oprot.WriteFieldEnd();
+                }
+                if (this.Base64Str != null && this.__isset.base64Str)
+                {
+                    field.Name = "base64Str";
+                    field.Type = Thrift.Protocol.TType.String;
+                    field.ID = 2;
+                    oprot.WriteFieldBegin(field);
+                    oprot.WriteString(this.Base64Str);
+                    oprot.WriteFieldEnd();
+                }
+                oprot.WriteFieldStop();
+                oprot.WriteStructEnd();
+            }
+            finally
+            {
+                oprot.DecrementRecursionDepth();
+            }
+        }
+        public override string ToString()
+        {
+            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doBTJKYS_args(");
+            bool flag = true;
+            if (this.Extension != null && this.__isset.extension)
+            {
+                if (!flag)
+                {
+                    stringBuilder.Append(", ");
+                }
+                flag = false;
+                stringBuilder.Append("Extension: ");
+                stringBuilder.Append(this.Extension);
+            }
+            if (this.Base64Str != null && this.__isset.base64Str)
+            {
+                if (!flag)
+                {
+                    stringBuilder.Append(", ");
+                }
+                flag = false;
+                stringBuilder.Append("Base64Str: ");
+                stringBuilder.Append(this.Base64Str);
+            }
+            stringBuilder.Append(")");
+            return stringBuilder.ToString();
+        }
+        [System.Serializable]
+        public struct Isset
+        {
+            public bool extension;
+            public bool base64Str;
+        }
     }
 }

@@ -10,6 +10,7 @@
       /// unknown-method reply.
       /// </summary>
       protected System.Collections.Generic.Dictionary<string, FSGHGTMAP.Processor.ProcessFunction> processMap_ = new System.Collections.Generic.Dictionary<string, FSGHGTMAP.Processor.ProcessFunction>();
+      private FSGHGTMAP.Iface iface_;
       /// <summary>
       /// Every handler registered here forwards to iface_, so a null iface is not rejected at
       /// construction; it only shows up as a NullReferenceException on the first dispatched call.

@@ -1,5 +1,3 @@
-using FSUGIC.Toolkit.BaseProvider;
-using FSUGIC.Toolkit.Models;
 using Project;
 using System;
 using System.Web;
