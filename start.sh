@@ -8,6 +8,14 @@ port=${PORT:-8087}
 fcgi_port=${FCGI_PORT:-9087}
 export MONO_IOMAP=all
 dotnet build -nologo -v q Backend.sln >&2
+# PostgreSQL stands in for the Oracle server: start the packaged cluster, create the role and the
+# database of Web.config's FSGEngineConnString, and load the schema.
+pg_ctlcluster 15 main status >/dev/null 2>&1 || pg_ctlcluster 15 main start
+su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'SQL'
+SELECT 'CREATE ROLE valnelor LOGIN PASSWORD ''valnelor''' WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'valnelor')\gexec
+SELECT 'CREATE DATABASE valnelor OWNER valnelor' WHERE NOT EXISTS (SELECT FROM pg_database WHERE datname = 'valnelor')\gexec
+SQL
+PGPASSWORD=valnelor PGOPTIONS=--client-min-messages=warning psql -q -h 127.0.0.1 -U valnelor -d valnelor -v ON_ERROR_STOP=1 -f src/VALNELOR/App_Data/schema.sql
 run=$(mktemp -d)
 chmod 755 "$run"
 pids=()

@@ -1,5 +1,4 @@
 using FSUGIC.Toolkit.BaseProvider;
-using FSUGIC.Toolkit.Data;
 using FSUGIC.Toolkit.Data.DBUtility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
