@@ -400,7 +400,7 @@ namespace Aspose.Words.Drawing.Charts
         internal void Save()
         {
             C.PieChart pie = new C.PieChart(new C.VaryColors { Val = true });
-            pie.Append(Series.Select((series, i) => series.ToXml((uint)i)));
+            pie.Append(Series.Items.Select((series, i) => series.ToXml((uint)i)));
             part.ChartSpace = new C.ChartSpace(new C.Chart(
                 new C.PlotArea(new C.Layout(), pie),
                 new C.Legend(new C.LegendPosition { Val = positions[(int)Legend.Position] }, new C.Overlay { Val = false }),
@@ -414,30 +414,20 @@ namespace Aspose.Words.Drawing.Charts
         public LegendPosition Position { get; set; }
     }
 
-    public class ChartSeriesCollection : IEnumerable<ChartSeries>
+    public class ChartSeriesCollection
     {
-        private readonly List<ChartSeries> series = new List<ChartSeries>();
+        internal readonly List<ChartSeries> Items = new List<ChartSeries>();
 
         public void Clear()
         {
-            series.Clear();
+            Items.Clear();
         }
 
         public ChartSeries Add(string seriesName, string[] categories, double[] values)
         {
             ChartSeries added = new ChartSeries(seriesName, categories, values);
-            series.Add(added);
+            Items.Add(added);
             return added;
-        }
-
-        public IEnumerator<ChartSeries> GetEnumerator()
-        {
-            return series.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
         }
     }
 

@@ -29,11 +29,29 @@ namespace Backend.Tests
             probe.Stop();
             server = new TThreadPoolServer(new FSGHGTMAP.Processor((FSGHGTMAP.Iface)new Echo().GetTransparentProxy()), new TServerSocket(new TcpListener(IPAddress.Loopback, port)), new TJSONProtocol.Factory());
             new Thread(server.Serve) { IsBackground = true }.Start();
-            Thread.Sleep(500);
-            socket = new TSocket("127.0.0.1", port);
+            socket = Connect(port);
             protocol = new TJSONProtocol(socket);
             client = new FSGHGTMAP.Client(protocol);
-            socket.Open();
+        }
+
+        /// <summary>
+        /// A socket open on the port, once the server listens there.
+        /// </summary>
+        private static TSocket Connect(int port)
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                TSocket socket = new TSocket("127.0.0.1", port);
+                try
+                {
+                    socket.Open();
+                    return socket;
+                }
+                catch (System.Exception) when (attempt < 50)
+                {
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         public void Dispose()

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
-using System.Text;
 
 namespace Backend.Tests
 {
@@ -30,18 +29,8 @@ namespace Backend.Tests
             {
                 form.Add(new KeyValuePair<string, string>(nameValues[i], nameValues[i + 1]));
             }
-            HttpResponseMessage response = http.PostAsync(Url + path, new StringContent(Encode(form), Encoding.UTF8, "application/x-www-form-urlencoded")).GetAwaiter().GetResult();
+            HttpResponseMessage response = http.PostAsync(Url + path, new FormUrlEncodedContent(form)).GetAwaiter().GetResult();
             return response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
-        }
-
-        private static string Encode(List<KeyValuePair<string, string>> form)
-        {
-            StringBuilder body = new StringBuilder();
-            foreach (KeyValuePair<string, string> pair in form)
-            {
-                body.Append(body.Length == 0 ? "" : "&").Append(Uri.EscapeDataString(pair.Key)).Append('=').Append(Uri.EscapeDataString(pair.Value));
-            }
-            return body.ToString();
         }
     }
 }
