@@ -167,6 +167,7 @@ namespace Backend.Tests
                 Assert.Contains("工业用地150000平方米（折合225.00亩）,道路用地50000平方米（折合75.00亩），合计200000.00平方米。", paragraphs);
                 Assert.Contains("涉及城镇建设用地区、一般农地区，合计200000.00平方米。", paragraphs);
                 Assert.Equal(6, doc.MainDocumentPart.ChartParts.Count());
+                Assert.NotNull(doc.MainDocumentPart.ThemePart);
                 Assert.Equal(new[] { 3, 3, 2 }, doc.MainDocumentPart.Document.Body.Elements<W.Table>().Select(t => t.Elements<W.TableRow>().Count()));
                 Assert.Equal(new[] { "1", "工业用地", "150000" }, doc.MainDocumentPart.Document.Body.Elements<W.Table>().First().Elements<W.TableRow>().ElementAt(1).Elements<W.TableCell>().Select(c => c.InnerText));
                 Assert.Empty(new OpenXmlValidator().Validate(doc));
