@@ -731,43 +731,6 @@ public partial class FSGHGTMAP
                 oprot.DecrementRecursionDepth();
             }
         }
-        public override string ToString()
-        {
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("DW_args(");
-            bool flag = true;
-            if (this.ClassName != null && this.__isset.ClassName)
-            {
-                if (!flag)
-                {
-                    stringBuilder.Append(", ");
-                }
-                flag = false;
-                stringBuilder.Append("ClassName: ");
-                stringBuilder.Append(this.ClassName);
-            }
-            if (this.ClassBH != null && this.__isset.ClassBH)
-            {
-                if (!flag)
-                {
-                    stringBuilder.Append(", ");
-                }
-                flag = false;
-                stringBuilder.Append("ClassBH: ");
-                stringBuilder.Append(this.ClassBH);
-            }
-            if (this.KeyFieldName != null && this.__isset.KeyFieldName)
-            {
-                if (!flag)
-                {
-                    stringBuilder.Append(", ");
-                }
-                flag = false;
-                stringBuilder.Append("KeyFieldName: ");
-                stringBuilder.Append(this.KeyFieldName);
-            }
-            stringBuilder.Append(")");
-            return stringBuilder.ToString();
-        }
         [System.Serializable]
         public struct Isset
         {

@@ -1569,33 +1569,6 @@ public partial class FSGHGTMAP
                 oprot.DecrementRecursionDepth();
             }
         }
-        public override string ToString()
-        {
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doBTJKYS_args(");
-            bool flag = true;
-            if (this.Extension != null && this.__isset.extension)
-            {
-                if (!flag)
-                {
-                    stringBuilder.Append(", ");
-                }
-                flag = false;
-                stringBuilder.Append("Extension: ");
-                stringBuilder.Append(this.Extension);
-            }
-            if (this.Base64Str != null && this.__isset.base64Str)
-            {
-                if (!flag)
-                {
-                    stringBuilder.Append(", ");
-                }
-                flag = false;
-                stringBuilder.Append("Base64Str: ");
-                stringBuilder.Append(this.Base64Str);
-            }
-            stringBuilder.Append(")");
-            return stringBuilder.ToString();
-        }
         [System.Serializable]
         public struct Isset
         {
