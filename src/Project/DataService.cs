@@ -68,11 +68,14 @@ namespace Project
             {
                 if (socket != null && socket.IsOpen)
                     socket.Close();
-                // The uploaded file is deleted whether the call succeeded or threw. Delete errors
-                // are swallowed so they never replace the call's result or exception.
+                // The uploaded file is deleted whether the call succeeded or threw, but only where it
+                // lies in the upload folder (Web.config's filepath under the site's root). Delete
+                // errors are swallowed so they never replace the call's result or exception.
                 try//文件操作完成 把服务端的文件删除
                 {
-                    File.Delete(path);
+                    string uploadFolder = Path.GetFullPath(System.AppDomain.CurrentDomain.BaseDirectory + System.Web.Configuration.WebConfigurationManager.AppSettings["filepath"]);
+                    if (Path.GetFullPath(path).StartsWith(uploadFolder, StringComparison.OrdinalIgnoreCase))
+                        File.Delete(path);
                 }
                 catch { }
             }

@@ -56,26 +56,26 @@ namespace Aspose.Words
     }
 
     /// <summary>
-    /// The nodes as they stood when the collection was taken, so that one may be removed while
-    /// the collection is enumerated.
+    /// Live: the nodes as the document stands when it is read, so that removing the node that an
+    /// enumeration stands on ends that enumeration.
     /// </summary>
     public class NodeCollection : IEnumerable<Node>
     {
-        private readonly List<Node> nodes;
+        private readonly IEnumerable<Node> nodes;
 
         internal NodeCollection(IEnumerable<Node> nodes)
         {
-            this.nodes = nodes.ToList();
+            this.nodes = nodes;
         }
 
         public int Count
         {
-            get { return nodes.Count; }
+            get { return nodes.Count(); }
         }
 
         public Node this[int index]
         {
-            get { return nodes[index]; }
+            get { return nodes.ElementAt(index); }
         }
 
         public IEnumerator<Node> GetEnumerator()

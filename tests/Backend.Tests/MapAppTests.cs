@@ -15,11 +15,22 @@ namespace Backend.Tests
             Assert.Contains("<div id=\"map\"></div>", Server.Get("MapApp/Index"));
         }
 
-        [Fact]
-        public void ReadCadAnswersTheRangeOfTheDrawingAndDeletesIt()
+        /// <summary>
+        /// A new file with the text in the web app's upload folder, or in the temporary folder.
+        /// </summary>
+        private static string Write(string text, bool upload)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dxf");
-            File.WriteAllText(path, Drawing);
+            string folder = upload ? Path.Combine(Server.AppRoot, "upload") : Path.GetTempPath();
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, Guid.NewGuid() + ".dxf");
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void ReadCadAnswersTheRangeOfTheDrawingAndDeletesItFromTheUploadFolderAlone()
+        {
+            string path = Write(Drawing, true);
 
             JObject range = JObject.Parse(Server.Get("MapApp/readCad?path=" + Uri.EscapeDataString(path)));
 
@@ -28,6 +39,11 @@ namespace Backend.Tests
             Assert.Equal(1200.75, (double)range["xmax"]);
             Assert.Equal(845.5, (double)range["ymax"]);
             Assert.False(File.Exists(path));
+
+            string kept = Write(Drawing, false);
+            Assert.Equal(845.5, (double)JObject.Parse(Server.Get("MapApp/readCad?path=" + Uri.EscapeDataString(kept)))["ymax"]);
+            Assert.True(File.Exists(kept));
+            File.Delete(kept);
         }
 
         [Fact]
@@ -35,8 +51,7 @@ namespace Backend.Tests
         {
             Assert.Equal("文件不存在", (string)JObject.Parse(Server.Get("MapApp/readCad?path="))["message"]);
 
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dxf");
-            File.WriteAllText(path, "not a drawing\n");
+            string path = Write("not a drawing\n", true);
             Assert.Contains("no $EXTMIN/$EXTMAX range", (string)JObject.Parse(Server.Get("MapApp/readCad?path=" + Uri.EscapeDataString(path)))["message"]);
             Assert.False(File.Exists(path));
         }

@@ -265,7 +265,7 @@ namespace VALNELOR.Controllers
                 wb.Save(excelFile_export);
 
                 Stream stream = wb.SaveToStream();
-                urlResult = "http://" + Request.Url.Host + Request.ApplicationPath + "/excel" + excelFileRelatPath + "/export/" + namefinal_various;
+                urlResult = Request.Url.GetLeftPart(UriPartial.Authority) + Request.ApplicationPath + "/excel" + excelFileRelatPath + "/export/" + namefinal_various;
             }
             catch (Exception ex)
             {
@@ -283,7 +283,7 @@ namespace VALNELOR.Controllers
             Dictionary<string, List<clsTempToWord>> dic_val_fl = new Dictionary<string, List<clsTempToWord>>();
             JavaScriptSerializer js = new JavaScriptSerializer();
             object[] items = js.Deserialize<object[]>(data);
-            string Name_flag = items[0].ToString();
+            string Name_flag = yqname;
             for (int i = 0; i < items.Length; i++)
             {
                 if (i % 3 == 0)//3的倍数，则为分类，
@@ -389,7 +389,7 @@ namespace VALNELOR.Controllers
             Document doc = new Document(wordFile);
             DocumentBuilder builder = new DocumentBuilder(doc);
             ParagraphCollection pc = doc.Sections[0].Body.Paragraphs;
-            foreach (Paragraph pg in pc)
+            foreach (Paragraph pg in pc.ToArray())
             {
                 if (pg.ChildNodes.Count > 0)
                 {
