@@ -1,5 +1,5 @@
 // The interface, the client and the argument and result messages of FSGHGTMAP that the
-// Processor uses and the other pieces do not hold.
+// Processor uses and the other files do not hold.
 public partial class FSGHGTMAP
 {
     /// <summary>
