@@ -642,8 +642,7 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)

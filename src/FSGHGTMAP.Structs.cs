@@ -51,10 +51,9 @@ public partial class FSGHGTMAP
                     }
                     // Fields are matched by numeric ID only. The name sent on the wire plays no
                     // part in parsing here.
-                    short iD = tField.ID;
                     // Any ID other than 1 is skipped rather than rejected, so a message carrying
                     // extra fields still parses.
-                    if (iD != 1)
+                    if (tField.ID != 1)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -188,9 +187,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Only field 0 is read into Success. Every other ID is skipped.
-                    if (iD != 0)
+                    if (tField.ID != 0)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -335,10 +333,9 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Each known ID is read only when its wire type is String. Unknown IDs fall
                     // through to the default case and are skipped.
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)
@@ -518,9 +515,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Only field 0 is read, and any other ID is skipped without error.
-                    if (iD != 0)
+                    if (tField.ID != 0)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -645,9 +641,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Fields are read by ID in any order, and IDs other than 1 and 2 are skipped.
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)
@@ -792,9 +787,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Any ID other than 0 is skipped.
-                    if (iD != 0)
+                    if (tField.ID != 0)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -931,10 +925,9 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Fields may come in any order. A wrong wire type for a known ID is skipped
                     // and leaves that property unchanged.
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)
@@ -1108,9 +1101,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Only field 0 is read, and other IDs are skipped.
-                    if (iD != 0)
+                    if (tField.ID != 0)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -1230,9 +1222,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Known IDs are read only as String, and anything else is skipped.
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)
@@ -1376,9 +1367,8 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
                     // Only field 0 is read, and any other ID is skipped without error.
-                    if (iD != 0)
+                    if (tField.ID != 0)
                     {
                         Thrift.Protocol.TProtocolUtil.Skip(iprot, tField.Type);
                     }
@@ -1499,8 +1489,7 @@ public partial class FSGHGTMAP
                     {
                         break;
                     }
-                    short iD = tField.ID;
-                    switch (iD)
+                    switch (tField.ID)
                     {
                     case 1:
                         if (tField.Type == Thrift.Protocol.TType.String)

@@ -61,8 +61,7 @@ namespace Project
                     filepath = path,
                 };
                 string param = JsonConvert.SerializeObject(obj);
-                String resultJson = client.doExcuteZRZYGISFunc("GetRange", param);
-                return resultJson;
+                return client.doExcuteZRZYGISFunc("GetRange", param);
             }
             finally
             {

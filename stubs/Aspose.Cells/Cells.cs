@@ -28,14 +28,6 @@ namespace Aspose.Cells
                 workbook.Write(stream);
             }
         }
-
-        public MemoryStream SaveToStream()
-        {
-            MemoryStream stream = new MemoryStream();
-            workbook.Write(stream, true);
-            stream.Position = 0;
-            return stream;
-        }
     }
 
     public class WorksheetCollection

@@ -13,8 +13,7 @@ namespace VALNELOR.Controllers
         }
        
         public ActionResult readCad(string path) {
-            string json =DataService.ReadCadRange(path);
-            return Content(json, "application/json");
+            return Content(DataService.ReadCadRange(path), "application/json");
         }
     }
 }

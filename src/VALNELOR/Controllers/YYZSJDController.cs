@@ -210,12 +210,12 @@ namespace VALNELOR.Controllers
                 JArray arry_data = JArray.Parse(postData);
 
                 string root = AppDomain.CurrentDomain.BaseDirectory;
-                root = root.Replace("\\", "/").ToString();
+                root = root.Replace("\\", "/");
 
                 string excelBase = Path.GetFullPath(root + "/excel/");
                 string excelUrl_for_export = Path.GetFullPath(root + "/excel" + excelFileRelatPath + "/export/");
-                string excelFile_export = Path.GetFullPath(root + "/excel" + excelFileRelatPath + "/export/" + namefinal_various).ToString();
-                string excelFile_template = Path.GetFullPath(root + "/excel" + excelFileRelatPath + "/" + namefinal).ToString();
+                string excelFile_export = Path.GetFullPath(root + "/excel" + excelFileRelatPath + "/export/" + namefinal_various);
+                string excelFile_template = Path.GetFullPath(root + "/excel" + excelFileRelatPath + "/" + namefinal);
                 if (!IsUnderFolder(excelUrl_for_export, excelBase)
                     || !IsUnderFolder(excelFile_export, excelUrl_for_export)
                     || !IsUnderFolder(excelFile_template, excelBase))
@@ -264,7 +264,6 @@ namespace VALNELOR.Controllers
 
                 wb.Save(excelFile_export);
 
-                Stream stream = wb.SaveToStream();
                 urlResult = Request.Url.GetLeftPart(UriPartial.Authority) + Request.ApplicationPath + "/excel" + excelFileRelatPath + "/export/" + namefinal_various;
             }
             catch (Exception ex)
@@ -283,7 +282,6 @@ namespace VALNELOR.Controllers
             Dictionary<string, List<clsTempToWord>> dic_val_fl = new Dictionary<string, List<clsTempToWord>>();
             JavaScriptSerializer js = new JavaScriptSerializer();
             object[] items = js.Deserialize<object[]>(data);
-            string Name_flag = yqname;
             for (int i = 0; i < items.Length; i++)
             {
                 if (i % 3 == 0)//3的倍数，则为分类，
@@ -375,8 +373,8 @@ namespace VALNELOR.Controllers
 
 
             string root = AppDomain.CurrentDomain.BaseDirectory;
-            root = root.Replace("\\", "/").ToString();
-            string wordFile = Path.GetFullPath(root + "/word/报告模板.doc").ToString();
+            root = root.Replace("\\", "/");
+            string wordFile = Path.GetFullPath(root + "/word/报告模板.doc");
             string newFileGuid = Guid.NewGuid().ToString();
             string newFileRelativePath = "word\\export\\" + newFileGuid + "\\综合统计报告.doc";
             string newFilePath = Path.GetFullPath(root + "/word/export/" + newFileGuid + "/");
@@ -402,7 +400,7 @@ namespace VALNELOR.Controllers
                             strText += run.Text;
                         }
                     }
-                    switch (Name_flag)
+                    switch (yqname)
                     {
                         case "上华村工业园":
                         case "沙边工业园":
@@ -457,7 +455,6 @@ namespace VALNELOR.Controllers
             int tableIndex = -1;
             builder.MoveToBookmark("kgqktable");
             Table tableA = (Table)((Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode).ParentRow.ParentTable;
-            Aspose.Words.Tables.Cell cellA = (Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode;
             for (int i = 0; i < all.Count; i++)
             {
                 if (tableA == all[i])
@@ -482,7 +479,6 @@ namespace VALNELOR.Controllers
             int tableIndex2 = -1;
             builder.MoveToBookmark("stkztable");
             Table tableB = (Table)((Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode).ParentRow.ParentTable;
-            Aspose.Words.Tables.Cell cellB = (Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode;
             for (int i = 0; i < all.Count; i++)
             {
                 if (tableB == all[i])
@@ -507,7 +503,6 @@ namespace VALNELOR.Controllers
             int tableIndex3 = -1;
             builder.MoveToBookmark("tdytfqtable");
             Table tableC = (Table)((Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode).ParentRow.ParentTable;
-            Aspose.Words.Tables.Cell cellC = (Aspose.Words.Tables.Cell)builder.CurrentParagraph.ParentNode;
             for (int i = 0; i < all.Count; i++)
             {
                 if (tableC == all[i])

@@ -48,8 +48,6 @@ namespace VALNELOR.Services.bgProcess
                 // malformed string throws here and is reported as an error.
                 base64String = System.Web.HttpUtility.HtmlDecode(base64String);
                 byte[] arr = Convert.FromBase64String(base64String);
-                string child = "";
-                string date = DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString();
                 string thumbroot = Path.GetFullPath(urlroot + "\\map\\mapviewpointpos\\thumbnail\\");
                 string directparh = urlroot + "\\map\\mapviewpointpos\\thumbnail\\"+username;
                 string fulldir = Path.GetFullPath(directparh).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
