@@ -121,16 +121,16 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("DOGCDA_GETURL_args(");
-            // The flag stays true until the first field is appended, so ", " goes only between
+            // first stays true until the first field is appended, so ", " goes only between
             // fields and never before the first.
-            bool flag = true;
+            bool first = true;
             if (this.DAno != null && this.__isset.DAno)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("DAno: ");
                 stringBuilder.Append(this.DAno);
             }
@@ -247,14 +247,14 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("DOGCDA_GETURL_result(");
-            bool flag = true;
+            bool first = true;
             if (this.Success != null && this.__isset.success)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Success: ");
                 stringBuilder.Append(this.Success);
             }
@@ -437,34 +437,34 @@ public partial class FSGHGTMAP
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doBuffer_args(");
             // With GeoStr "a" and Dis "5" set and Type unset, this yields "doBuffer_args(GeoStr:
             // a, Dis: 5)".
-            bool flag = true;
+            bool first = true;
             if (this.GeoStr != null && this.__isset.geoStr)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("GeoStr: ");
                 stringBuilder.Append(this.GeoStr);
             }
             if (this.Type != null && this.__isset.type)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Type: ");
                 stringBuilder.Append(this.Type);
             }
             if (this.Dis != null && this.__isset.dis)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Dis: ");
                 stringBuilder.Append(this.Dis);
             }
@@ -567,14 +567,14 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doBuffer_result(");
-            bool flag = true;
+            bool first = true;
             if (this.Success != null && this.__isset.success)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Success: ");
                 stringBuilder.Append(this.Success);
             }
@@ -718,26 +718,26 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("ExportShpFromSde_args(");
-            bool flag = true;
+            bool first = true;
             // With only LayerName "x" set, this yields "ExportShpFromSde_args(LayerName: x)" with
             // no separator.
             if (this.LayerName != null && this.__isset.layerName)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("LayerName: ");
                 stringBuilder.Append(this.LayerName);
             }
             if (this.LayerFilter != null && this.__isset.layerFilter)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("LayerFilter: ");
                 stringBuilder.Append(this.LayerFilter);
             }
@@ -838,14 +838,14 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("ExportShpFromSde_result(");
-            bool flag = true;
+            bool first = true;
             if (this.Success != null && this.__isset.success)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Success: ");
                 stringBuilder.Append(this.Success);
             }
@@ -1022,35 +1022,35 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("editFeatureByJSON_args(");
-            bool flag = true;
+            bool first = true;
             if (this.LayerName != null && this.__isset.layerName)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("LayerName: ");
                 stringBuilder.Append(this.LayerName);
             }
             if (this.FeatureJSON != null && this.__isset.featureJSON)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("FeatureJSON: ");
                 stringBuilder.Append(this.FeatureJSON);
             }
             // Output follows field ID order whatever order the properties were set in.
             if (this.PrimaryKeys != null && this.__isset.primaryKeys)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("PrimaryKeys: ");
                 stringBuilder.Append(this.PrimaryKeys);
             }
@@ -1152,14 +1152,14 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("editFeatureByJSON_result(");
-            bool flag = true;
+            bool first = true;
             if (this.Success != null && this.__isset.success)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Success: ");
                 stringBuilder.Append(this.Success);
             }
@@ -1298,26 +1298,26 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doExcuteZRZYGISFunc_args(");
-            bool flag = true;
+            bool first = true;
             // With FunctionName "f" and JsonStr "{}" set, this yields
             // "doExcuteZRZYGISFunc_args(FunctionName: f, JsonStr: {})".
             if (this.FunctionName != null && this.__isset.functionName)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("FunctionName: ");
                 stringBuilder.Append(this.FunctionName);
             }
             if (this.JsonStr != null && this.__isset.jsonStr)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("JsonStr: ");
                 stringBuilder.Append(this.JsonStr);
             }
@@ -1418,15 +1418,15 @@ public partial class FSGHGTMAP
         public override string ToString()
         {
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("doExcuteZRZYGISFunc_result(");
-            bool flag = true;
+            bool first = true;
             // With no value set, this returns "doExcuteZRZYGISFunc_result()".
             if (this.Success != null && this.__isset.success)
             {
-                if (!flag)
+                if (!first)
                 {
                     stringBuilder.Append(", ");
                 }
-                flag = false;
+                first = false;
                 stringBuilder.Append("Success: ");
                 stringBuilder.Append(this.Success);
             }

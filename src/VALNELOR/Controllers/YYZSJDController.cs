@@ -81,12 +81,12 @@ namespace VALNELOR.Controllers
                 OracleHelperBase dh = new OracleHelperBase("FSGEngineConnString");
                 string sql = string.Format("select YQMC,YQBH,ZSMS from D_GYYJBXX where YQBH = '{0}'", SqlText(yqbh));
                 DataTable dtJBXX = dh.Query(sql).Tables[0];
-                JObject jsParkBuiness = new JObject();
+                JObject jsParkBusiness = new JObject();
                 JArray jsYeps = new JArray();
                 if (dtJBXX.Rows.Count > 0)
                 {
-                    jsParkBuiness.Add("title", dtJBXX.Rows[0]["YQMC"].ToString());
-                    jsParkBuiness.Add("descHtml", dtJBXX.Rows[0]["ZSMS"].ToString());
+                    jsParkBusiness.Add("title", dtJBXX.Rows[0]["YQMC"].ToString());
+                    jsParkBusiness.Add("descHtml", dtJBXX.Rows[0]["ZSMS"].ToString());
                     sql = string.Format("select z.*,d.LDBH,d.LDMC,l.LCBH,l.LCMC,l.CG,l.PFMCZ,l.ZCMJ,l.ZLZJDJ,l.LCPMTDZ,l.LCPMTMC from D_GYY_ZSXX z left join D_GYY_LCXX l on z.LC_FK = l.bh and z.LD_FK = l.LD_FK left join D_GYY_LDXX d on z.LD_FK = d.bh where d.YQBH = '{0}'", SqlText(yqbh));
                     dtJBXX = dh.Query(sql).Tables[0];
                     if (dtJBXX.Rows.Count > 0)
@@ -117,10 +117,10 @@ namespace VALNELOR.Controllers
                             jsYeps.Add(jsYep);
                         }
                     }
-                    jsParkBuiness.Add("zsxx", jsYeps);
+                    jsParkBusiness.Add("zsxx", jsYeps);
                 }
 
-                return Json(new ResultMsg<int, string>(1000, jsParkBuiness.ToString()));
+                return Json(new ResultMsg<int, string>(1000, jsParkBusiness.ToString()));
             }
             catch (Exception ex)
             {

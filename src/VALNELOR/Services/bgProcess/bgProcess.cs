@@ -41,7 +41,7 @@ namespace VALNELOR.Services.bgProcess
          * */
         public string saveImage(string base64String, string picname,string username)
         {
-            string t = "1#success";
+            string result = "1#success";
             try {
                 string urlroot = AppDomain.CurrentDomain.BaseDirectory;
                 // Undoes HTML entity encoding of the payload before base64 decoding. A null or
@@ -49,29 +49,29 @@ namespace VALNELOR.Services.bgProcess
                 base64String = System.Web.HttpUtility.HtmlDecode(base64String);
                 byte[] arr = Convert.FromBase64String(base64String);
                 string thumbroot = Path.GetFullPath(urlroot + "\\map\\mapviewpointpos\\thumbnail\\");
-                string directparh = urlroot + "\\map\\mapviewpointpos\\thumbnail\\"+username;
-                string fulldir = Path.GetFullPath(directparh).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                string fullfile = Path.GetFullPath(directparh + "\\" + picname + ".png");
+                string directpath = urlroot + "\\map\\mapviewpointpos\\thumbnail\\"+username;
+                string fulldir = Path.GetFullPath(directpath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                string fullfile = Path.GetFullPath(directpath + "\\" + picname + ".png");
                 if (!fulldir.StartsWith(thumbroot, StringComparison.OrdinalIgnoreCase)
                     || !fullfile.StartsWith(thumbroot, StringComparison.OrdinalIgnoreCase))
                 {
                     throw new ArgumentException("invalid username or picname");
                 }
-                if (!Directory.Exists(directparh))
+                if (!Directory.Exists(directpath))
                 {
-                    Directory.CreateDirectory(directparh);
+                    Directory.CreateDirectory(directpath);
                 }
                 
-                string path = directparh + "\\" + picname ;
+                string path = directpath + "\\" + picname ;
                 // Overwrites any existing file with the same name.
                 File.WriteAllBytes(path+".png", arr);
             } 
             catch (Exception e)
             {
-                t = "0#error:" + e.Message;
+                result = "0#error:" + e.Message;
             }
 
-            return t;
+            return result;
         }
 
     }
